@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.IO;
-using Torvanor.Common;
-using Torvanor.Driver;
 using System.Resources;
 using System.Xml;
 using System.Management;

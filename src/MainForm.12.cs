@@ -8,7 +8,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using BSE.Windows.Forms;
-using Torvanor.ManageTool.ATCommand;
 
 namespace Torvanor.ManageTool
 {

@@ -9,7 +9,6 @@ using System.IO;
 using System.IO.Ports;
 using Microsoft.Win32;
 using System.Security.Permissions;
-using Torvanor.ManageTool.Common;
 using System.Collections.Generic;
 
 namespace Torvanor.ManageTool

@@ -25,6 +25,7 @@ namespace Torvanor.ManageTool
         private void UpdateExecutiveStatusInner(object status, object parm, object nouse)
         {
             CommandStatus cs = (CommandStatus) parm;
+            UpdateATCommand f = OnExecuteATCommand;
 
             if (rcvForm != null)
             {

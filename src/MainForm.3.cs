@@ -1,6 +1,3 @@
-using CommonApp;
-using GPSTrackingSoftware;
-using Torvanor.Tools;
 using System;
 using System.Windows.Forms;
 

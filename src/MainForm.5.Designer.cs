@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Torvanor.ManageTool.PackageComponent.DataType;
-using Torvanor.ManageTool.PackageComponent.ProtocolAssist;
-using Torvanor.ManageTool.SQLiteHelper;
 using Torvanor.ManageTool; using System.Collections;
 
 namespace Torvanor.ManageTool

@@ -5,7 +5,6 @@ using System.IO.Ports;
 using System.Timers;
 using System.Windows.Forms;
 using System.Net.Sockets;
-using GpsManager;
 namespace Torvanor.ManageTool
 {
     public partial class MainForm : Form

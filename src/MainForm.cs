@@ -65,13 +65,10 @@ namespace Torvanor.ManageTool
         public READDATA_GTCMD_IMEI[] READDATA_GTCMD_ITME_LIST = new READDATA_GTCMD_IMEI[32];
         public READDATA_GTUDF_IMEI[] READDATA_GTUDF_ITME_LIST = new READDATA_GTUDF_IMEI[32];
 
-        public TextBox[] WHITE_CALL_LIST_DIRECT_NUMBER_LIST = null;
         public List<string> GTWLT_PhoneNumberList = new List<string>();
-        public TextBox[] GOOGLE_LINK_DIRECT_NUMBER_LIST = null;
         public List<string> GTGLM_PhoneNumberList = new List<string>();
         public bool[] commask = new bool[128];
         public List<string> GTAPN_PhoneNumberList = new List<string>();
-        private bool bChangedNewPasswordByGTCFG = false;
 
         private IContainer components = null;
 
@@ -710,7 +707,7 @@ namespace Torvanor.ManageTool
                             #endregion
                             else if (str == "OK" || str == "ERROR")
                             {
-                                UpdateExecutiveStatus(str,str == "OK" ? CommandStatus.OK: CommandStatus.ERROR0,"");
+                                UpdateExecutiveStatus(str,str == "OK" ? CommandStatus.OK: CommandStatus.ERROR,"");
                             }
                         }
                     }
