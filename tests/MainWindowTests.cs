@@ -42,10 +42,7 @@ namespace ManageTool.Tests
             }
             finally
             {
-                // Mono removes a tray icon left visible in its finalizer, after the display is gone,
-                // which aborts the run; it is hidden while the display is there.
-                TestHost.Get<NotifyIcon>(form, "NI_Main").Visible = false;
-                form.Dispose();
+                TestHost.Close(form);
             }
         }
     }

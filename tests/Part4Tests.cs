@@ -42,7 +42,7 @@ namespace ManageTool.Tests
             }
             finally
             {
-                form.Dispose();
+                TestHost.Close(form);
             }
         }
     }

@@ -25,6 +25,16 @@ namespace ManageTool.Tests
             return Program.mainForm;
         }
 
+        /// <summary>
+        /// Mono removes a tray icon left visible in its finalizer, after the display is gone, which
+        /// aborts the run; so the icon is hidden while the display is there.
+        /// </summary>
+        public static void Close(MainForm form)
+        {
+            Get<NotifyIcon>(form, "NI_Main").Visible = false;
+            form.Dispose();
+        }
+
         public static T Get<T>(object obj, string name)
         {
             return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(obj);
