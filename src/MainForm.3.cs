@@ -185,6 +185,8 @@ namespace Torvanor.ManageTool
 
             //GTAPN
             this.CB_Mode_GB_GTAPN_Mainsetting.SelectedIndexChanged += new EventHandler(CommandInput_TextChanged);
+            this.NUD_MappingStartIndex_GB_GTAPN_Mainsetting.ValueChanged += new EventHandler(NUD_MappingStartIndex_GB_GTAPN_Mainsetting_ValueChanged);
+            this.NUD_MappingEndIndex_GB_GTAPN_Mainsetting.ValueChanged += new EventHandler(NUD_MappingEndIndex_GB_GTAPN_Mainsetting_ValueChanged);
             this.NUD_MappingStartIndex_GB_GTAPN_Mainsetting.ValueChanged += new EventHandler(CommandInput_TextChanged);
             this.NUD_MappingEndIndex_GB_GTAPN_Mainsetting.ValueChanged += new EventHandler(CommandInput_TextChanged);
 

@@ -18,10 +18,7 @@ namespace ManageTool.Tests
 
         public void Dispose()
         {
-            // Mono's NotifyIcon does not join the form's container, so it is disposed here: left
-            // to its finalizer it can hang the test domain's unload.
-            TestHost.Get<NotifyIcon>(form, "NI_Main").Dispose();
-            form.Dispose();
+            TestHost.Close(form);
         }
 
         [Fact]
@@ -46,6 +43,12 @@ namespace ManageTool.Tests
             TestHost.Get<ComboBox>(form, "CB_MaskChoice_BaseChoice").SelectedIndex = 1;
             TestHost.Get<CheckedListBox>(form, "CLB_Mask_GTRTO_MaskSettings").SetItemChecked(18, true);
             Assert.Equal("AT+GTRTO=" + Program.strPassword + ",2,0000000000080000,FFFF$", Command());
+
+            // A start index raised past the end takes the end with it, so the range stays whole.
+            Select("TP_GTAPN");
+            TestHost.Get<NumericUpDown>(form, "NUD_MappingStartIndex_GB_GTAPN_Mainsetting").Value = 5;
+            Assert.Equal(5, TestHost.Get<NumericUpDown>(form, "NUD_MappingEndIndex_GB_GTAPN_Mainsetting").Value);
+            Assert.StartsWith("AT+GTAPN=" + Program.strPassword + ",0,5,5,", Command());
 
             // A page without a command adds no key.
             Select("TP_GTOUT");
