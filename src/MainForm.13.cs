@@ -393,10 +393,12 @@ namespace Torvanor.ManageTool
          /// </summary>
          private void TTSMI_Diagnosis_Click(object sender, EventArgs e)
          {
-             spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
+             if (spCOM != null)
+                 spCOM.DataReceived -= new SerialDataReceivedEventHandler(spCOM_DataReceived);
              Diagnosis diagnosis = new Diagnosis();
              diagnosis.ShowDialog();
-             spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
+             if (spCOM != null)
+                 spCOM.DataReceived += new SerialDataReceivedEventHandler(spCOM_DataReceived);
          }
         #endregion
 

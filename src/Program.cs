@@ -323,6 +323,7 @@ namespace Torvanor.ManageTool
         {
             bAutoShowConnectionSetting = Settings.Default.AutoShowConnectionSetting;
             bAutoShowQuickSettingWizard = Settings.Default.AutoShowQuickSettingWizard;
+            bEnableSlowClockControl = Settings.Default.EnableSlowClockControl;
         }
 
         public static void SaveShowWizard(bool value)
