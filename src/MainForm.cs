@@ -352,6 +352,20 @@ namespace Torvanor.ManageTool
             {
             }
         }
+
+        /// <summary>
+        /// The wizard's finish: its values go onto the GTQSS page, and the quick-start command that
+        /// the page builds from them and its other fields is queued.
+        /// </summary>
+        public void ExecuteQuickSetting(FAST_SETTING_GUIDE_DATA data)
+        {
+            TB_APN_GB_GTQSS_GPRSSetting.Text = data.APN;
+            TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = data.MainServerIP;
+            NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = data.MainServerPort;
+            TB_SMSGateway_GB_GTQSS_OtherSetting.Text = data.SMSGateway;
+            UpdateCommandBoxInner("GTQSS", null, "");
+            ExecuteCmd(dicCommandList["GTQSS"], "Write GTQSS", CommandType.ComplexCommand);
+        }
         #endregion
 
         #region COM be Dispose or Open
