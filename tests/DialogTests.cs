@@ -10,13 +10,9 @@ namespace ManageTool.Tests
 {
     public class DialogTests : IDisposable
     {
-        /// <summary>
-        /// Mono's NotifyIcon is not disposed with the form's container; left to the finalizer, its
-        /// balloon is closed after the display is gone and the runner fails at exit.
-        /// </summary>
         public void Dispose()
         {
-            TestHost.Get<NotifyIcon>(Program.mainForm, "NI_Main").Dispose();
+            TestHost.Close(Program.mainForm);
         }
 
         /// <summary>
