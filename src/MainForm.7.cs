@@ -330,6 +330,7 @@ namespace Torvanor.ManageTool
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             // The handler is removed before it is added so that repeated clicks never attach it
             // twice. A double subscription would count each reply twice and end the batch early.
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
@@ -471,6 +472,7 @@ namespace Torvanor.ManageTool
                 return;
             }
 
+            dicCommands.Clear();
             // Remove-then-add keeps exactly one CMD handler attached, however many times the batch
             // is started.
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
@@ -596,6 +598,7 @@ namespace Torvanor.ManageTool
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             // Remove-then-add keeps a single subscription, so each reply is counted once.
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
@@ -717,6 +720,7 @@ namespace Torvanor.ManageTool
                 NI_Main.ShowBalloonTip(5000);
                 return;
             }
+            dicCommands.Clear();
             // Remove-then-add prevents a second subscription, which would double-count replies.
             OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
             OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);

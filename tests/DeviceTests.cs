@@ -1,0 +1,255 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Torvanor.ManageTool;
+using Torvanor.ManageTool.Properties;
+using Xunit;
+
+namespace ManageTool.Tests
+{
+    /// <summary>
+    /// Device jobs through MainForm's own command queue, against stubs/tracker.py on a
+    /// pseudo-terminal. Each test starts its own stand-in on a temporary link and stops it after.
+    /// </summary>
+    public class DeviceTests : IDisposable
+    {
+        const string IMEI = "862170010000001";
+
+        readonly string dir = Path.Combine(Path.GetTempPath(), "ManageTool.DeviceTests." + Guid.NewGuid().ToString("N"));
+        readonly string savedPort = Settings.Default.LastOpenComPort;
+        readonly bool savedHidden = Settings.Default.HiddenPromptAfterFinished;
+        readonly Timer boxCloser = new Timer();
+        readonly MainForm form;
+        Process tracker;
+
+        public DeviceTests()
+        {
+            Directory.CreateDirectory(dir);
+            // No port is opened on load; single results stay silent, and the summary boxes of the
+            // batches are closed as they appear.
+            Settings.Default.LastOpenComPort = "";
+            Settings.Default.HiddenPromptAfterFinished = true;
+            Program.strPassword = "gl300w";
+            boxCloser.Interval = 100;
+            boxCloser.Tick += (s, e) =>
+            {
+                foreach (GVMessageBox box in Application.OpenForms.OfType<GVMessageBox>().ToList())
+                {
+                    box.Close();
+                }
+            };
+            boxCloser.Start();
+            form = TestHost.CreateMainForm();
+        }
+
+        public void Dispose()
+        {
+            // Under Mono a balloon still open at exit hangs the finalizer at unload, and the runner
+            // then prints no summary; hiding the tray icon closes it.
+            TestHost.Get<NotifyIcon>(form, "NI_Main").Visible = false;
+            form.Close();
+            form.Dispose();
+            boxCloser.Dispose();
+            if (tracker != null)
+            {
+                tracker.Kill();
+                tracker.WaitForExit();
+            }
+            Directory.Delete(dir, true);
+            Settings.Default.LastOpenComPort = savedPort;
+            Settings.Default.HiddenPromptAfterFinished = savedHidden;
+            Settings.Default.Save();
+            Program.strPassword = "gl300w";
+        }
+
+        /// <summary>
+        /// Starts the stand-in and connects as the connection dialog's OK does; the identity read
+        /// runs through the queue.
+        /// </summary>
+        void Connect(params string[] options)
+        {
+            string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "tracker.py"));
+            string link = Path.Combine(dir, "gl300w");
+            ProcessStartInfo psi = new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" {2}", script, link, string.Join(" ", options)));
+            psi.UseShellExecute = false;
+            psi.RedirectStandardOutput = true;
+            tracker = Process.Start(psi);
+            Assert.Equal(link, tracker.StandardOutput.ReadLine());
+            Run(() => form.OpenComPort(link, "9600", false));
+        }
+
+        /// <summary>
+        /// Does what a click does, then pumps the UI until the queue is empty and no command runs.
+        /// </summary>
+        void Run(Action action)
+        {
+            action();
+            Assert.True(TestHost.WaitFor(() => TestHost.Get<Queue<ATCommand>>(form, "Queue_ATCs").Count == 0 && !TestHost.Get<bool>(form, "bExecuting"), 90000));
+        }
+
+        void Select(string page)
+        {
+            TestHost.Get<TabControl>(form, "TC_MainLayout").SelectedTab = TestHost.Get<TabPage>(form, page);
+        }
+
+        void Click(string handler)
+        {
+            Run(() => TestHost.Call(form, handler, null, EventArgs.Empty));
+        }
+
+        void Execute(string command, string text)
+        {
+            Run(() => form.ExecuteCmd(command, text, CommandType.ComplexCommand));
+        }
+
+        CommandStatus LastStatus()
+        {
+            return TestHost.Get<ATCommand>(form, "atLastCommand").Status;
+        }
+
+        decimal Value(string name)
+        {
+            return TestHost.Get<NumericUpDown>(form, name).Value;
+        }
+
+        [Fact]
+        public void ConnectingReadsTheDeviceIdentity()
+        {
+            Connect();
+
+            Assert.Equal(IMEI, Program.Device_IMEI);
+            Assert.Equal("GL300WR01", Program.Device_Name);
+            Assert.Equal("09", Program.Device_AVer);
+            Assert.Equal("17", Program.Device_VVer);
+            Assert.Equal("M1024_ESM", Program.Device_MInfo);
+            Assert.StartsWith("GL300W_Mcu", Program.SOFTWARE_MCURVer);
+            Assert.StartsWith("GL300Whw", Program.SOFTWARE_HWVer);
+            Assert.Equal(CommandStatus.OK, LastStatus());
+            Assert.Equal(0, TestHost.Get<int>(form, "iWarningCount"));
+        }
+
+        [Fact]
+        public void AnotherProtocolVersionIsWarnedOf()
+        {
+            Connect("--protocol", "0806");
+
+            Assert.Equal(1, TestHost.Get<int>(form, "iWarningCount"));
+            Assert.Equal("1", TestHost.Get<ToolStripItem>(form, "TSB_WarningCount").Text);
+        }
+
+        [Fact]
+        public void ReadingAPageFillsItFromTheDevice()
+        {
+            Connect();
+            Execute("AT+GTSPD=gl300w,1,30,120,60,300,FFFF$", "Write GTSPD");
+            Select("TP_GTSPD");
+
+            Click("btnRead_Click");
+
+            Assert.Equal(CommandStatus.OK, LastStatus());
+            Assert.Equal(1, TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex);
+            Assert.Equal(30, Value("NUD_MinSpeed_GB_GTSPD_BasicSetting"));
+            Assert.Equal(120, Value("NUD_MaxSpeed_GB_GTSPD_BasicSetting"));
+            Assert.Equal(60, Value("NUD_Duration_GB_GTSPD_BasicSetting"));
+            Assert.Equal(300, Value("NUD_SendInterval_GB_GTSPD_BasicSetting"));
+        }
+
+        [Fact]
+        public void ReadAllFillsThePages()
+        {
+            Connect();
+            Execute("AT+GTBSI=gl300w,internet,user,secret,,,,1,1,FFFF$", "Write GTBSI");
+            Execute("AT+GTGEO=gl300w,3,1,121.123456,31.654321,500,30,1,,,,,,,,FFFF$", "Write GTGEO");
+            Execute("AT+GTWLT=gl300w,1,2,3,5551234,5555678,FFFF$", "Write GTWLT");
+
+            Click("TSB_RealAllConfiguration_Click");
+
+            // Every read of the batch answered OK.
+            Assert.Empty(TestHost.Get<Dictionary<string, string>>(form, "dicCommands"));
+            Assert.Equal("internet", TestHost.Get<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text);
+            Assert.Equal("secret", TestHost.Get<TextBox>(form, "TB_APNPassword_GB_GTBSI_GPRSSetting").Text);
+            Assert.Equal(1, TestHost.Get<ComboBox>(form, "CB_NetworkMode_GB_GTBSI_UMTS_Settings").SelectedIndex);
+            READDATA_GTGEO_ITEM fence = form.READDATA_GTGEO_ITEM_LIST[3];
+            Assert.Equal(500, fence.Radius);
+            Assert.Equal(31.654321m, fence.Latitude);
+            Assert.Equal(2, Value("NUD_MobileStart_GB_WLT_MainSettings"));
+            Assert.Equal(3, Value("NUD_MobileEnd_GB_WLT_MainSettings"));
+            Assert.Equal("5555678", TestHost.Get<TextBox>(form, "TB_PhoneNumberList3_GB_WLT_MainSettings").Text);
+        }
+
+        [Fact]
+        public void AWrongPasswordEndsAsPasswordError()
+        {
+            Connect("--password", "other1");
+            Select("TP_GTSPD");
+
+            Click("btnRead_Click");
+
+            Assert.Equal(CommandStatus.PasswordError, LastStatus());
+            ListView log = TestHost.Get<ListView>(form, "LV_ATLog");
+            Assert.Equal("Password error", log.Items[log.Items.Count - 1].SubItems[3].Text);
+        }
+
+        [Fact]
+        public void APasswordChangedByGTCFGIsUsedAfterwards()
+        {
+            Connect();
+            TestHost.Get<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "new123";
+
+            Execute("AT+GTCFG=gl300w,new123,,0,0,0,5,0,0,,0,0,0,0,5,0,0,,0,,0,FFFF$", "Write GTCFG");
+
+            Assert.Equal(CommandStatus.OK, LastStatus());
+            Assert.Equal("new123", Program.strPassword);
+            Select("TP_GTSPD");
+            Click("btnRead_Click");
+            Assert.Equal(CommandStatus.OK, LastStatus());
+        }
+
+        /// <summary>
+        /// A failed batch leaves its failed commands counted; the next list batch must still end.
+        /// </summary>
+        [Fact]
+        public void AGeofenceBatchAfterAFailedOneStillEnds()
+        {
+            Connect();
+            Select("TP_GTGEO");
+            form.READDATA_GTGEO_ITEM_LIST[0] = new READDATA_GTGEO_ITEM { GEOID = 0, Radius = 60 };
+            Program.strPassword = "wrong1";
+            Click("btnExecuteCmd_Click");
+            Assert.Single(TestHost.Get<Dictionary<string, string>>(form, "dicCommands"));
+            Program.strPassword = "gl300w";
+
+            Click("btnExecuteCmd_Click");
+
+            Assert.False(TestHost.Get<bool>(form, "bBATExecuting"));
+            Assert.Empty(TestHost.Get<Dictionary<string, string>>(form, "dicCommands"));
+        }
+
+        /// <summary>
+        /// Needs the page's write command from MainForm.UpdateCommandBoxInner.
+        /// </summary>
+        [Fact]
+        public void AWrittenPageReadsBackTheSame()
+        {
+            Connect();
+            Select("TP_GTSPD");
+            NumericUpDown minSpeed = TestHost.Get<NumericUpDown>(form, "NUD_MinSpeed_GB_GTSPD_BasicSetting");
+            TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex = 2;
+            minSpeed.Value = 35;
+
+            Click("btnExecuteCmd_Click");
+            Assert.Equal("Write GTSPD", TestHost.Get<ATCommand>(form, "atLastCommand").Text);
+            Assert.Equal(CommandStatus.OK, LastStatus());
+            minSpeed.Value = 0;
+            TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex = 0;
+            Click("btnRead_Click");
+
+            Assert.Equal(CommandStatus.OK, LastStatus());
+            Assert.Equal(35, minSpeed.Value);
+            Assert.Equal(2, TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex);
+        }
+    }
+}
