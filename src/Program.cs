@@ -168,6 +168,9 @@ namespace Torvanor.ManageTool
         {
             try
             {
+                // Mono raises Idle on every thread with a message loop, the splash's too; only the
+                // main thread swaps the windows, as on Windows.
+                if (System.Threading.Thread.CurrentThread == oThread) return;
                 // context.MainForm stays null until this handler first runs, so the swap happens
                 // only once.
                 if (context.MainForm == null)
