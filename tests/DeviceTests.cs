@@ -47,11 +47,8 @@ namespace ManageTool.Tests
 
         public void Dispose()
         {
-            // Under Mono a balloon still open at exit hangs the finalizer at unload, and the runner
-            // then prints no summary; hiding the tray icon closes it.
-            TestHost.Get<NotifyIcon>(form, "NI_Main").Visible = false;
             form.Close();
-            form.Dispose();
+            TestHost.Close(form);
             boxCloser.Dispose();
             if (tracker != null)
             {
@@ -141,23 +138,6 @@ namespace ManageTool.Tests
         }
 
         [Fact]
-        public void ReadingAPageFillsItFromTheDevice()
-        {
-            Connect();
-            Execute("AT+GTSPD=gl300w,1,30,120,60,300,FFFF$", "Write GTSPD");
-            Select("TP_GTSPD");
-
-            Click("btnRead_Click");
-
-            Assert.Equal(CommandStatus.OK, LastStatus());
-            Assert.Equal(1, TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex);
-            Assert.Equal(30, Value("NUD_MinSpeed_GB_GTSPD_BasicSetting"));
-            Assert.Equal(120, Value("NUD_MaxSpeed_GB_GTSPD_BasicSetting"));
-            Assert.Equal(60, Value("NUD_Duration_GB_GTSPD_BasicSetting"));
-            Assert.Equal(300, Value("NUD_SendInterval_GB_GTSPD_BasicSetting"));
-        }
-
-        [Fact]
         public void ReadAllFillsThePages()
         {
             Connect();
@@ -197,9 +177,10 @@ namespace ManageTool.Tests
         public void APasswordChangedByGTCFGIsUsedAfterwards()
         {
             Connect();
+            Select("TP_GTCFG");
             TestHost.Get<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "new123";
 
-            Execute("AT+GTCFG=gl300w,new123,,0,0,0,5,0,0,,0,0,0,0,5,0,0,,0,,0,FFFF$", "Write GTCFG");
+            Click("btnExecuteCmd_Click");
 
             Assert.Equal(CommandStatus.OK, LastStatus());
             Assert.Equal("new123", Program.strPassword);
@@ -228,9 +209,6 @@ namespace ManageTool.Tests
             Assert.Empty(TestHost.Get<Dictionary<string, string>>(form, "dicCommands"));
         }
 
-        /// <summary>
-        /// Needs the page's write command from MainForm.UpdateCommandBoxInner.
-        /// </summary>
         [Fact]
         public void AWrittenPageReadsBackTheSame()
         {
@@ -250,6 +228,41 @@ namespace ManageTool.Tests
             Assert.Equal(CommandStatus.OK, LastStatus());
             Assert.Equal(35, minSpeed.Value);
             Assert.Equal(2, TestHost.Get<ComboBox>(form, "CB_Mode_GB_GTSPD_BasicSetting").SelectedIndex);
+        }
+
+        [Fact]
+        public void TheWizardWritesTheQuickStartSettings()
+        {
+            Connect();
+            Program.FSGData.APN = "cmnet";
+            Program.FSGData.MainServerIP = "10.20.30.40";
+            Program.FSGData.MainServerPort = 7000;
+            Program.FSGData.SMSGateway = "+8613800000000";
+            Timer finisher = new Timer();
+            finisher.Interval = 100;
+            finisher.Tick += (s, e) =>
+            {
+                foreach (FastSettingGuide wizard in Application.OpenForms.OfType<FastSettingGuide>().ToList())
+                {
+                    TestHost.Get<Button>(wizard, "BTN_Finish").PerformClick();
+                }
+            };
+            finisher.Start();
+
+            Run(() => form.OpenQuickSettingWizard(false));
+            finisher.Dispose();
+
+            ATCommand write = TestHost.Get<ATCommand>(form, "atLastCommand");
+            Assert.Equal("Write GTQSS", write.Text);
+            Assert.Contains("=gl300w,cmnet,", write.Command[6]);
+            Assert.Equal(CommandStatus.OK, write.Status);
+            TextBox server = TestHost.Get<TextBox>(form, "TB_MainServerIP_GB_GTQSS_BackendServerSetting");
+            server.Text = "";
+            Select("TP_GTQSS");
+            Click("btnRead_Click");
+            Assert.Equal("10.20.30.40", server.Text);
+            Assert.Equal(7000, Value("NUD_MainServerPort_GB_GTQSS_BackendServerSetting"));
+            Assert.Equal("+8613800000000", TestHost.Get<TextBox>(form, "TB_SMSGateway_GB_GTQSS_OtherSetting").Text);
         }
     }
 }
