@@ -126,6 +126,10 @@ namespace ManageTool.Tests
             Assert.StartsWith("GL300Whw", Program.SOFTWARE_HWVer);
             Assert.Equal(CommandStatus.OK, LastStatus());
             Assert.Equal(0, TestHost.Get<int>(form, "iWarningCount"));
+            // The raw view (Ctrl+L) holds what was sent and what came back.
+            string raw = TestHost.Get<TextBox>(form.rcvForm, "TB_RawLog").Text;
+            Assert.Contains("AT+EGMR=0,7", raw);
+            Assert.Contains("+EGMR: \"" + IMEI + "\"", raw);
         }
 
         [Fact]
@@ -263,6 +267,53 @@ namespace ManageTool.Tests
             Assert.Equal("10.20.30.40", server.Text);
             Assert.Equal(7000, Value("NUD_MainServerPort_GB_GTQSS_BackendServerSetting"));
             Assert.Equal("+8613800000000", TestHost.Get<TextBox>(form, "TB_SMSGateway_GB_GTQSS_OtherSetting").Text);
+        }
+
+        [Fact]
+        public void ExecuteAllWritesEveryPage()
+        {
+            Connect();
+            Select("TP_GTSPD");
+            NumericUpDown minSpeed = TestHost.Get<NumericUpDown>(form, "NUD_MinSpeed_GB_GTSPD_BasicSetting");
+            minSpeed.Value = 45;
+
+            Click("TSSB_ExecuteAll_Click");
+
+            // Every write of the batch answered OK.
+            Assert.Empty(TestHost.Get<Dictionary<string, string>>(form, "dicCommands"));
+            minSpeed.Value = 0;
+            Select("TP_GTSPD");
+            Click("btnRead_Click");
+            Assert.Equal(45, minSpeed.Value);
+        }
+
+        [Fact]
+        public void DiagnosisListsEachIdentityQueryAsPassed()
+        {
+            Connect();
+            List<string> results = new List<string>();
+            Timer tester = new Timer();
+            tester.Interval = 100;
+            tester.Tick += (s, e) =>
+            {
+                foreach (Diagnosis diagnosis in Application.OpenForms.OfType<Diagnosis>().ToList())
+                {
+                    TestHost.Get<Button>(diagnosis, "BTN_Start").PerformClick();
+                    foreach (ListViewItem item in TestHost.Get<ListView>(diagnosis, "LV_Result").Items)
+                    {
+                        results.Add(item.SubItems[0].Text + " " + item.SubItems[2].Text);
+                    }
+                    diagnosis.Close();
+                }
+            };
+            tester.Start();
+
+            TestHost.Call(form, "TTSMI_Diagnosis_Click", null, EventArgs.Empty);
+            tester.Dispose();
+
+            Assert.Contains("AT+CSUB Pass", results);
+            Assert.Contains("AT+QPROTVER? Pass", results);
+            Assert.All(results, r => Assert.EndsWith(" Pass", r));
         }
     }
 }
