@@ -663,7 +663,7 @@ namespace Torvanor.ManageTool
                 else
                 {
                     // With slow-clock control, the clock-stop and command steps are resent on
-                    // every tick until a reply arrives. Command[5] is resent for the complex
+                    // every tick until a reply arrives. Command[6] is resent for the complex
                     // command step.
                     if (Program.bEnableSlowClockControl == true && atLastCommand.Status == CommandStatus.Executing)
                     {
@@ -679,7 +679,7 @@ namespace Torvanor.ManageTool
                             }
                             else
                             {
-                                SendData(atLastCommand.Command[5]);
+                                SendData(atLastCommand.Command[6]);
                             }
                         }
                     }
