@@ -111,12 +111,12 @@ namespace ManageTool.Tests
             string saved = Commands()["GTSPD"];
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".gl300w");
 
-            WithFileDialog(path, () => TestHost.Call(form, "TSB_SaveAllConfiguration_Click", null, EventArgs.Empty));
+            TestHost.Answering(() => TestHost.Call(form, "TSB_SaveAllConfiguration_Click", null, EventArgs.Empty), null, path);
             Assert.Contains(saved, File.ReadAllLines(path.Replace(".gl300w", "_at.ini")));
 
             maxSpeed.Value = 10;
             pin.Text = "";
-            WithFileDialog(path, () => TestHost.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty));
+            TestHost.Answering(() => TestHost.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty), null, path);
             Assert.Equal(120, maxSpeed.Value);
             Assert.Equal(saved, Command());
             Assert.Contains(",4321,", Commands()["GTPIN"]);
@@ -131,7 +131,7 @@ namespace ManageTool.Tests
             TestHost.Get<CheckedListBox>(form, "CLB_CommandMask_GB_GTFVR_BasicSettings").SetItemChecked(8, true);
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".ini");
 
-            WithFileDialog(path, () => TestHost.Call(form, "TSB_SaveIniConfiguration_Click", null, EventArgs.Empty));
+            TestHost.Answering(() => TestHost.Call(form, "TSB_SaveIniConfiguration_Click", null, EventArgs.Empty), null, path);
             string[] lines = File.ReadAllLines(path.Replace(".ini", "_at.ini"));
             Assert.Equal(new[] { Commands()["GTFVR"], Commands()["GTSPD"] }, lines);
             Assert.EndsWith("," + TestHost.Get<TextBox>(form, "TB_MessageDigest_GB_GTFVR_BasicSettings").Text + ",FFFF$", lines[0]);
@@ -161,55 +161,6 @@ namespace ManageTool.Tests
             typeof(MainForm).GetField("atLastCommand", BindingFlags.Instance | BindingFlags.NonPublic)
                 .SetValue(form, new ATCommand("AT+" + head + "?", "Read " + head, CommandType.SingleCommand));
             TestHost.Call(form, "UpdateReadDataInner", head, paras, "");
-        }
-
-        /// <summary>
-        /// Runs an action that opens a file dialog: the dialog gets the path and its Save/Open
-        /// button, and a message box shown afterwards is closed.
-        /// </summary>
-        static void WithFileDialog(string path, Action action)
-        {
-            Timer timer = new Timer();
-            timer.Interval = 50;
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray())
-                {
-                    List<Control> controls = AllControls(dialog).ToList();
-                    ComboBox fileName = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
-                    if (fileName != null && accept != null)
-                    {
-                        fileName.Text = path;
-                        accept.PerformClick();
-                    }
-                    else
-                    {
-                        dialog.Close();
-                    }
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
-        static IEnumerable<Control> AllControls(Control parent)
-        {
-            foreach (Control child in parent.Controls)
-            {
-                yield return child;
-                foreach (Control grandChild in AllControls(child))
-                {
-                    yield return grandChild;
-                }
-            }
         }
     }
 }

@@ -21,27 +21,16 @@ namespace ManageTool.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "ManageTool.DeviceTests." + Guid.NewGuid().ToString("N"));
         readonly string savedPort = Settings.Default.LastOpenComPort;
         readonly bool savedHidden = Settings.Default.HiddenPromptAfterFinished;
-        readonly Timer boxCloser = new Timer();
         readonly MainForm form;
         Process tracker;
 
         public DeviceTests()
         {
             Directory.CreateDirectory(dir);
-            // No port is opened on load; single results stay silent, and the summary boxes of the
-            // batches are closed as they appear.
+            // No port is opened on load, and single results stay silent.
             Settings.Default.LastOpenComPort = "";
             Settings.Default.HiddenPromptAfterFinished = true;
             Program.strPassword = "gl300w";
-            boxCloser.Interval = 100;
-            boxCloser.Tick += (s, e) =>
-            {
-                foreach (GVMessageBox box in Application.OpenForms.OfType<GVMessageBox>().ToList())
-                {
-                    box.Close();
-                }
-            };
-            boxCloser.Start();
             form = TestHost.CreateMainForm();
         }
 
@@ -49,7 +38,6 @@ namespace ManageTool.Tests
         {
             form.Close();
             TestHost.Close(form);
-            boxCloser.Dispose();
             if (tracker != null)
             {
                 tracker.Kill();
@@ -80,11 +68,15 @@ namespace ManageTool.Tests
 
         /// <summary>
         /// Does what a click does, then pumps the UI until the queue is empty and no command runs.
+        /// Windows that answer leaves, such as the summary boxes of the batches, are closed.
         /// </summary>
-        void Run(Action action)
+        void Run(Action action, Func<Form, bool> answer = null)
         {
-            action();
-            Assert.True(TestHost.WaitFor(() => TestHost.Get<Queue<ATCommand>>(form, "Queue_ATCs").Count == 0 && !TestHost.Get<bool>(form, "bExecuting"), 90000));
+            TestHost.Answering(() =>
+            {
+                action();
+                Assert.True(TestHost.WaitFor(() => TestHost.Get<Queue<ATCommand>>(form, "Queue_ATCs").Count == 0 && !TestHost.Get<bool>(form, "bExecuting"), 90000));
+            }, answer);
         }
 
         void Select(string page)
@@ -242,19 +234,13 @@ namespace ManageTool.Tests
             Program.FSGData.MainServerIP = "10.20.30.40";
             Program.FSGData.MainServerPort = 7000;
             Program.FSGData.SMSGateway = "+8613800000000";
-            Timer finisher = new Timer();
-            finisher.Interval = 100;
-            finisher.Tick += (s, e) =>
-            {
-                foreach (FastSettingGuide wizard in Application.OpenForms.OfType<FastSettingGuide>().ToList())
-                {
-                    TestHost.Get<Button>(wizard, "BTN_Finish").PerformClick();
-                }
-            };
-            finisher.Start();
 
-            Run(() => form.OpenQuickSettingWizard(false));
-            finisher.Dispose();
+            Run(() => form.OpenQuickSettingWizard(false), f =>
+            {
+                if (!(f is FastSettingGuide)) return false;
+                TestHost.Get<Button>(f, "BTN_Finish").PerformClick();
+                return true;
+            });
 
             ATCommand write = TestHost.Get<ATCommand>(form, "atLastCommand");
             Assert.Equal("Write GTQSS", write.Text);
@@ -292,24 +278,17 @@ namespace ManageTool.Tests
         {
             Connect();
             List<string> results = new List<string>();
-            Timer tester = new Timer();
-            tester.Interval = 100;
-            tester.Tick += (s, e) =>
-            {
-                foreach (Diagnosis diagnosis in Application.OpenForms.OfType<Diagnosis>().ToList())
-                {
-                    TestHost.Get<Button>(diagnosis, "BTN_Start").PerformClick();
-                    foreach (ListViewItem item in TestHost.Get<ListView>(diagnosis, "LV_Result").Items)
-                    {
-                        results.Add(item.SubItems[0].Text + " " + item.SubItems[2].Text);
-                    }
-                    diagnosis.Close();
-                }
-            };
-            tester.Start();
 
-            TestHost.Call(form, "TTSMI_Diagnosis_Click", null, EventArgs.Empty);
-            tester.Dispose();
+            Run(() => TestHost.Call(form, "TTSMI_Diagnosis_Click", null, EventArgs.Empty), f =>
+            {
+                if (!(f is Diagnosis)) return false;
+                TestHost.Get<Button>(f, "BTN_Start").PerformClick();
+                foreach (ListViewItem item in TestHost.Get<ListView>(f, "LV_Result").Items)
+                {
+                    results.Add(item.SubItems[0].Text + " " + item.SubItems[2].Text);
+                }
+                return false;
+            });
 
             Assert.Contains("AT+CSUB Pass", results);
             Assert.Contains("AT+QPROTVER? Pass", results);

@@ -15,28 +15,6 @@ namespace ManageTool.Tests
             TestHost.Close(Program.mainForm);
         }
 
-        /// <summary>
-        /// Answers the modal windows that the code under test opens: every 100 ms the handler gets
-        /// the open forms, as a user would see them.
-        /// </summary>
-        static System.Windows.Forms.Timer Answer(Action<Form> answer)
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
-            timer.Interval = 100;
-            timer.Tick += delegate
-            {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                {
-                    if (f.Visible)
-                    {
-                        answer(f);
-                    }
-                }
-            };
-            timer.Start();
-            return timer;
-        }
-
         static void Click(Form f, string button)
         {
             TestHost.Get<Button>(f, button).PerformClick();
@@ -50,29 +28,14 @@ namespace ManageTool.Tests
             File.WriteAllText(file, "<Commands SoftwareName=\"Other Tool\" SoftwareVer=\"1\" DeviceAVer=\"\" DeviceVVer=\"\" DeviceMInfo=\"\"><Command Type=\"GTBSI\" APN=\"imported\" /></Commands>");
             bool asked = false;
 
-            var timer = Answer(f =>
+            TestHost.Answering(() => TestHost.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty), f =>
             {
-                if (f is GVMessageBox)
-                {
-                    // The warning's No; an OK box after it would mean the import went on.
-                    asked = true;
-                    Click(f, TestHost.Get<Button>(f, "BTN_No").Visible ? "BTN_No" : "BTN_OK");
-                }
-                else if (!(f is MainForm))
-                {
-                    // The file dialog: type the path and open it.
-                    foreach (Control c in f.Controls)
-                    {
-                        if (c is ComboBox && ((ComboBox)c).DropDownStyle != ComboBoxStyle.DropDownList) c.Text = file;
-                    }
-                    foreach (Control c in f.Controls)
-                    {
-                        if (c is Button && c.Text.Replace("&", "") == "Open") ((Button)c).PerformClick();
-                    }
-                }
-            });
-            TestHost.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty);
-            timer.Stop();
+                if (!(f is GVMessageBox)) return false;
+                // The warning's No; an OK box after it would mean the import went on.
+                asked = true;
+                Click(f, TestHost.Get<Button>(f, "BTN_No").Visible ? "BTN_No" : "BTN_OK");
+                return true;
+            }, file);
 
             Assert.True(asked);
             Assert.NotEqual("imported", TestHost.Get<TextBox>(form, "TB_APN_GB_GTBSI_GPRSSetting").Text);
@@ -83,16 +46,12 @@ namespace ManageTool.Tests
         {
             MainForm form = TestHost.CreateMainForm();
             int saved = Settings.Default.TimeoutForCommandExecuting;
-            var timer = Answer(f =>
+            TestHost.Answering(() => TestHost.Call(form, "TSMI_Options_Click", null, EventArgs.Empty), f =>
             {
-                if (f is Options)
-                {
-                    TestHost.Get<NumericUpDown>(f, "NUD_TimeoutForCommandExecuting").Value = 8;
-                    Click(f, "BTN_OK");
-                }
+                TestHost.Get<NumericUpDown>(f, "NUD_TimeoutForCommandExecuting").Value = 8;
+                Click(f, "BTN_OK");
+                return true;
             });
-            TestHost.Call(form, "TSMI_Options_Click", null, EventArgs.Empty);
-            timer.Stop();
             int stored = Settings.Default.TimeoutForCommandExecuting;
             Settings.Default.TimeoutForCommandExecuting = saved;
             Settings.Default.Save();
@@ -108,22 +67,21 @@ namespace ManageTool.Tests
             MainForm form = TestHost.CreateMainForm();
             string saved = Settings.Default.LastOpenComPort;
             bool failureShown = false;
-            var timer = Answer(f =>
+            TestHost.Answering(() => form.OpenConnectionSetting(false, true), f =>
             {
                 if (f is ConnectionSetting)
                 {
                     TestHost.Get<ComboBox>(f, "CB_PortName").Text = "/tmp/DialogTests-no-tracker";
                     Click(f, "BTN_OK");
                 }
-                else if (f is GVMessageBox)
+                else
                 {
                     // No device there: the port cannot be opened.
-                    failureShown = true;
+                    failureShown = f is GVMessageBox;
                     Click(f, "BTN_OK");
                 }
+                return true;
             });
-            form.OpenConnectionSetting(false, true);
-            timer.Stop();
             string stored = Settings.Default.LastOpenComPort;
             Settings.Default.LastOpenComPort = saved;
             Settings.Default.Save();
@@ -156,17 +114,12 @@ namespace ManageTool.Tests
         {
             MainForm form = TestHost.CreateMainForm();
             string status = null;
-            var timer = Answer(f =>
+            TestHost.Answering(() => TestHost.Call(form, "TTSMI_Diagnosis_Click", null, EventArgs.Empty), f =>
             {
-                if (f is Diagnosis)
-                {
-                    Click(f, "BTN_Start");
-                    status = TestHost.Get<Label>(f, "LBL_Status").Text;
-                    f.Close();
-                }
+                Click(f, "BTN_Start");
+                status = TestHost.Get<Label>(f, "LBL_Status").Text;
+                return false;
             });
-            TestHost.Call(form, "TTSMI_Diagnosis_Click", null, EventArgs.Empty);
-            timer.Stop();
 
             Assert.StartsWith("Not connected", status);
         }

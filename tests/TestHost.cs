@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -43,6 +45,61 @@ namespace ManageTool.Tests
         public static object Call(object obj, string name, params object[] args)
         {
             return obj.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(obj, args);
+        }
+
+        /// <summary>
+        /// Runs an action that opens modal windows and answers them as a user would, every 100 ms:
+        /// a file dialog gets the path and its Save or Open button, any other window goes to
+        /// answer, and one that answer leaves (returns false for) is closed. The answers run from
+        /// the message loop, not inside the timer, so a window an answer opens is answered too.
+        /// </summary>
+        public static void Answering(Action action, Func<Form, bool> answer, string path = null)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+                {
+                    dialog.BeginInvoke(new MethodInvoker(delegate
+                    {
+                        if (dialog.IsDisposed || !dialog.Visible) return;
+                        List<Control> controls = AllControls(dialog).ToList();
+                        ComboBox fileName = controls.OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
+                        if (path != null && fileName != null && accept != null)
+                        {
+                            fileName.Text = path;
+                            accept.PerformClick();
+                        }
+                        else if (answer == null || !answer(dialog))
+                        {
+                            dialog.Close();
+                        }
+                    }));
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+        }
+
+        static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in AllControls(child))
+                {
+                    yield return grandChild;
+                }
+            }
         }
 
         /// <summary>
