@@ -43,7 +43,9 @@ namespace Torvanor.ManageTool
         public FastSettingGuide()
         {
             InitializeComponent();
+            // Attached after the box shows the setting, so opening the wizard saves nothing.
             CB_ShowAtStartup.Checked = Program.bAutoShowQuickSettingWizard;
+            CB_ShowAtStartup.CheckedChanged += new System.EventHandler(this.CB_ShowAtStartup_CheckedChanged);
             ShowData();
         }
 
@@ -258,7 +260,6 @@ namespace Torvanor.ManageTool
             this.CB_ShowAtStartup.TabIndex = 12;
             this.CB_ShowAtStartup.Text = "Show this wizard at startup";
             this.CB_ShowAtStartup.UseVisualStyleBackColor = true;
-            this.CB_ShowAtStartup.CheckedChanged += new System.EventHandler(this.CB_ShowAtStartup_CheckedChanged);
             // 
             // BTN_Finish
             // 
