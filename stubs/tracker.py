@@ -1,5 +1,5 @@
 #!/usr/bin/env python3
-"""Stands in for the GL300W tracker, the device that the program configures over a serial port;
+"""Stands in for the tracker, the device that the program configures over a serial port;
 this machine has none. It answers the program's AT commands on a pseudo-terminal as the device
 does: the identity queries, the password, and reads and writes of the settings (a write is kept
 and a later read returns it).
@@ -144,7 +144,7 @@ class Tracker:
 
 
 def main():
-    parser = argparse.ArgumentParser(description="GL300W tracker stand-in on a pseudo-terminal")
+    parser = argparse.ArgumentParser(description="tracker stand-in on a pseudo-terminal")
     parser.add_argument("link", help="path to link to the terminal; the program's port name")
     parser.add_argument("--password", default="gl300w", help="the device's password")
     parser.add_argument("--protocol", default="0805", help="the protocol version it reports")
