@@ -849,7 +849,7 @@ namespace Torvanor.ManageTool
         void ExportOperationLog(bool bAll)
         {
             // Exports the full log, or only the selected rows, as UTF-8 tab-separated text that
-            // overwrites any existing file. The Command column is always Command[1].
+            // overwrites any existing file. The Command column is the command that the row sent.
             var svf = new SaveFileDialog();
             svf.Filter = "Text File|*.txt";
             svf.FilterIndex = (0);
@@ -871,7 +871,7 @@ namespace Torvanor.ManageTool
                     for (int i = 0; i < logs.Count; i++)
                     {
                         atc = (ATCommand) (logs[i].Tag);
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Type == CommandType.ComplexCommand ? atc.Command[6] : atc.SingleCommand, atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -883,7 +883,7 @@ namespace Torvanor.ManageTool
                     for (int i = 0; i < logs.Count; i++)
                     {
                         atc = (ATCommand) (logs[i].Tag);
-                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                        sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text, atc.Type == CommandType.ComplexCommand ? atc.Command[6] : atc.SingleCommand, atc.Status, atc.Result, atc.SendTime));
                     }
                 }
 

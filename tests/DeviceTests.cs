@@ -57,7 +57,7 @@ namespace ManageTool.Tests
         void Connect(params string[] options)
         {
             string script = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "tracker.py"));
-            string link = Path.Combine(dir, "gl300w");
+            string link = Path.Combine(dir, "tracker");
             ProcessStartInfo psi = new ProcessStartInfo("python3", string.Format("\"{0}\" \"{1}\" {2}", script, link, string.Join(" ", options)));
             psi.UseShellExecute = false;
             psi.RedirectStandardOutput = true;
@@ -70,13 +70,13 @@ namespace ManageTool.Tests
         /// Does what a click does, then pumps the UI until the queue is empty and no command runs.
         /// Windows that answer leaves, such as the summary boxes of the batches, are closed.
         /// </summary>
-        void Run(Action action, Func<Form, bool> answer = null)
+        void Run(Action action, Func<Form, bool> answer = null, string path = null)
         {
             TestHost.Answering(() =>
             {
                 action();
                 Assert.True(TestHost.WaitFor(() => TestHost.Get<Queue<ATCommand>>(form, "Queue_ATCs").Count == 0 && !TestHost.Get<bool>(form, "bExecuting"), 90000));
-            }, answer);
+            }, answer, path);
         }
 
         void Select(string page)
@@ -293,6 +293,46 @@ namespace ManageTool.Tests
             Assert.Contains("AT+CSUB Pass", results);
             Assert.Contains("AT+QPROTVER? Pass", results);
             Assert.All(results, r => Assert.EndsWith(" Pass", r));
+        }
+
+        [Fact]
+        public void TheOperationLogExportsAndReExecutesARowsCommand()
+        {
+            Connect();
+            Select("TP_GTSRI");
+            Click("btnRead_Click");
+            ListView log = TestHost.Get<ListView>(form, "LV_ATLog");
+            ListViewItem row = log.Items[log.Items.Count - 1];
+            row.Selected = true;
+            string file = Path.Combine(dir, "log.txt");
+
+            Run(() => TestHost.Call(form, "TSMI_Export_Click", null, EventArgs.Empty), null, file);
+
+            Assert.Contains(File.ReadAllLines(file), l => l.StartsWith(row.Text + "\tRead GTSRI\tAT+GTSRI?"));
+            int rows = log.Items.Count;
+            Click("TSMI_ReExecute_Click");
+            Assert.Equal(rows + 1, log.Items.Count);
+            Assert.Same(row.Tag, log.Items[rows].Tag);
+            Assert.Equal(CommandStatus.OK, LastStatus());
+        }
+
+        [Fact]
+        public void AboutShowsTheConnectedDevice()
+        {
+            Connect();
+            string device = null;
+
+            Run(() => TestHost.Call(form, "TTSMI_About_Click", null, EventArgs.Empty), f =>
+            {
+                if (!(f is About)) return false;
+                device = TestHost.Get<Label>(f, "LBL_Device").Text;
+                return false;
+            });
+
+            Assert.Contains(IMEI, device);
+            Assert.Contains(Program.Device_SubVersion, device);
+            Assert.Contains(Program.SOFTWARE_MCURVer, device);
+            Assert.Contains(Program.SOFTWARE_HWVer, device);
         }
     }
 }
