@@ -28,8 +28,7 @@ namespace ManageTool.Tests
         public DeviceTests()
         {
             Directory.CreateDirectory(dir);
-            // No port is opened on load, and single results stay silent.
-            Settings.Default.LastOpenComPort = "";
+            // Single results stay silent.
             Settings.Default.HiddenPromptAfterFinished = true;
             Program.strPassword = "gl300w";
             // With slow clock control a step is re-sent on every tick until its reply is handled.
@@ -42,7 +41,14 @@ namespace ManageTool.Tests
 
         public void Dispose()
         {
+            // Closing saves the stand-in's port; the settings are put back before anything else
+            // can fail.
             form.Close();
+            Settings.Default.LastOpenComPort = savedPort;
+            Settings.Default.HiddenPromptAfterFinished = savedHidden;
+            Settings.Default.Save();
+            Program.strPassword = "gl300w";
+            Program.COMMAND_SENDINTERVAL_CLOCK = savedClockInterval;
             TestHost.Close(form);
             if (tracker != null)
             {
@@ -50,11 +56,6 @@ namespace ManageTool.Tests
                 tracker.WaitForExit();
             }
             Directory.Delete(dir, true);
-            Settings.Default.LastOpenComPort = savedPort;
-            Settings.Default.HiddenPromptAfterFinished = savedHidden;
-            Settings.Default.Save();
-            Program.strPassword = "gl300w";
-            Program.COMMAND_SENDINTERVAL_CLOCK = savedClockInterval;
         }
 
         /// <summary>

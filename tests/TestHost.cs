@@ -6,6 +6,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Torvanor.ManageTool;
+using Torvanor.ManageTool.Properties;
 using Xunit;
 
 // The program keeps its state in statics (Program.mainForm, the password), so tests run one at a time.
@@ -21,6 +22,9 @@ namespace ManageTool.Tests
         public static MainForm CreateMainForm()
         {
             Program.strCurrentLogFilePath = Path.Combine(Path.GetTempPath(), "ManageTool.Tests Systemfile.txt");
+            // No port is opened on load, whatever port an earlier run left saved: a port that is
+            // gone would stop the load at its message box.
+            Settings.Default.LastOpenComPort = "";
             Program.mainForm = new MainForm();
             Program.mainForm.Show();
             Application.DoEvents();
