@@ -21,7 +21,7 @@ namespace ManageTool.Tests
         readonly string dir = Path.Combine(Path.GetTempPath(), "ManageTool.DeviceTests." + Guid.NewGuid().ToString("N"));
         readonly string savedPort = Settings.Default.LastOpenComPort;
         readonly bool savedHidden = Settings.Default.HiddenPromptAfterFinished;
-        readonly int savedClockInterval = Program.COMMAND_SENDINTERVAL_CLOCK;
+        readonly bool savedSlowClock = Program.bEnableSlowClockControl;
         readonly MainForm form;
         Process tracker;
 
@@ -31,11 +31,6 @@ namespace ManageTool.Tests
             // Single results stay silent.
             Settings.Default.HiddenPromptAfterFinished = true;
             Program.strPassword = "gl300w";
-            // With slow clock control a step is re-sent on every tick until its reply is handled.
-            // The stand-in answers at once and never sleeps, so only a loaded machine's delay in
-            // handling the reply would re-send; a re-sent GTCFG write then meets the new password.
-            // The ticks are paced as without slow clock control to keep that out of the tests.
-            Program.COMMAND_SENDINTERVAL_CLOCK = Program.COMMAND_SENDINTERVAL;
             form = TestHost.CreateMainForm();
         }
 
@@ -48,7 +43,7 @@ namespace ManageTool.Tests
             Settings.Default.HiddenPromptAfterFinished = savedHidden;
             Settings.Default.Save();
             Program.strPassword = "gl300w";
-            Program.COMMAND_SENDINTERVAL_CLOCK = savedClockInterval;
+            Program.bEnableSlowClockControl = savedSlowClock;
             TestHost.Close(form);
             if (tracker != null)
             {
@@ -181,6 +176,10 @@ namespace ManageTool.Tests
         public void APasswordChangedByGTCFGIsUsedAfterwards()
         {
             Connect();
+            // With slow clock control the write is re-sent on every tick until its reply is
+            // handled; a loaded machine's delay re-sends it, and the device answers the copy with
+            // "Password error", as the new password is already in force.
+            Program.bEnableSlowClockControl = false;
             Select("TP_GTCFG");
             TestHost.Get<TextBox>(form, "TB_NewPassword_GB_GTCFG_OtherSetting").Text = "new123";
 
