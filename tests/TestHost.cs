@@ -53,12 +53,16 @@ namespace ManageTool.Tests
 
         /// <summary>
         /// Runs an action that opens modal windows and answers them as a user would, every 100 ms:
-        /// a file dialog gets the path and its Save or Open button, any other window goes to
-        /// answer, and one that answer leaves (returns false for) is closed. The answers run from
-        /// the message loop, not inside the timer, so a window an answer opens is answered too.
+        /// a file dialog gets the path and its Save or Open button, and is closed if that leaves it
+        /// open twice (an Open dialog is first sent to the path's folder: it opens in the folder
+        /// Mono saved last, or in ~/Desktop if that is gone, and opens no file while that folder
+        /// is missing); any other window goes to answer, and one that answer leaves (returns false
+        /// for) is closed. The answers run from the message loop, not inside the timer, so a window
+        /// an answer opens is answered too.
         /// </summary>
         public static void Answering(Action action, Func<Form, bool> answer, string path = null)
         {
+            Dictionary<Form, int> fileSteps = new Dictionary<Form, int>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
             timer.Interval = 100;
             timer.Tick += delegate
@@ -73,7 +77,15 @@ namespace ManageTool.Tests
                         Button accept = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open");
                         if (path != null && fileName != null && accept != null)
                         {
-                            fileName.Text = path;
+                            int step;
+                            fileSteps.TryGetValue(dialog, out step);
+                            fileSteps[dialog] = ++step;
+                            if (step > 2)
+                            {
+                                dialog.Close();
+                                return;
+                            }
+                            fileName.Text = step == 1 && accept.Text == "Open" ? Path.GetDirectoryName(path) : path;
                             accept.PerformClick();
                         }
                         else if (answer == null || !answer(dialog))
