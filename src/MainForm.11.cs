@@ -17,8 +17,8 @@ namespace Torvanor.ManageTool
             
             if (source.Length > 0)
             {
-                if (source[1] != "")
-                    return returnStr.Substring(0, returnStr.Length-source.Length+1);
+                if (source.Length < 2 || source[1] != "")
+                    return returnStr.Substring(0, returnStr.Length-1);
                 else
                     return returnStr.Substring(0, returnStr.Length-source.Length);
             }
