@@ -52,12 +52,12 @@ namespace Torvanor.ManageTool
                     Program.SOFTWARE_HWVer));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTBSI\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" BackupAPN=\"{3}\" BackupAPNUserName=\"{4}\"  BackupAPNPassword=\"{5}\" NetworkMode=\"{6}\" PDPControlEnable=\"{7}\" />",
-                    TB_APN_GB_GTBSI_GPRSSetting.Text,
-                    TB_APNUserName_GB_GTBSI_GPRSSetting.Text,
-                    TB_APNPassword_GB_GTBSI_GPRSSetting.Text,
-                    TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Text,
-                    TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Text,
-                    TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Text,
+                    System.Security.SecurityElement.Escape(TB_APN_GB_GTBSI_GPRSSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTBSI_GPRSSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTBSI_GPRSSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_BackupAPN_GB_GTBSI_BackupGPRSSettings.Text),
+                    System.Security.SecurityElement.Escape(TB_BackupUserName_GB_GTBSI_BackupGPRSSettings.Text),
+                    System.Security.SecurityElement.Escape(TB_BackupPassword_GB_GTBSI_BackupGPRSSettings.Text),
                     CB_NetworkMode_GB_GTBSI_UMTS_Settings.SelectedIndex,
                     CB_GTBSI_PDPControlEnable.SelectedIndex));
 
@@ -78,9 +78,9 @@ namespace Torvanor.ManageTool
                     CB_GTSRI_EncryptType.SelectedIndex));
 
                 sw.WriteLine(string.Format("<Command Type=\"GTQSS\" APN=\"{0}\" APNUserName=\"{1}\" APNPassword=\"{2}\" ReportMode=\"{3}\" BufferEnable=\"{4}\" MainServerIP=\"{5}\" MainServerPort=\"{6}\" BackupServerIP=\"{7}\" BackupServerPort=\"{8}\" SMSGateway=\"{9}\" HeartbeatInterval=\"{10}\" SACKEnable=\"{11}\"/>",
-                    TB_APN_GB_GTQSS_GPRSSetting.Text,
-                    TB_APNUserName_GB_GTQSS_GPRSSetting.Text,
-                    TB_APNPassword_GB_GTQSS_GPRSSetting.Text,
+                    System.Security.SecurityElement.Escape(TB_APN_GB_GTQSS_GPRSSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_APNUserName_GB_GTQSS_GPRSSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_APNPassword_GB_GTQSS_GPRSSetting.Text),
                     CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex > 6 ? 8 : CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex,
                     CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex,
                     TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text,
@@ -129,8 +129,8 @@ namespace Torvanor.ManageTool
                 // last argument. When adding or moving an attribute, the argument list must still
                 // match the numbers, not the order in the text.
                 sw.WriteLine(string.Format("<Command Type=\"GTCFG\" NewPassword=\"{0}\" DeviceName=\"{1}\" ODOEnable=\"{2}\" ODOInitialMileage=\"{3}\" GPSOnNeed=\"{4}\" GPSFixDelay=\"{5}\" ReportItemsMask=\"{6}\" GSMreport=\"{17}\" EventMask=\"{7}\"  EPBMode=\"{8}\" LEDOn=\"{9}\" InfoReportEnable=\"{10}\" InfoReportInterval=\"{11}\" LocationRequestMask=\"{12}\"   ExpiryEnable=\"{13}\" ExpiryTime=\"{14}\" AgpsMode=\"{15}\" BatterySwitchPowerOn=\"{16}\" />",
-                    TB_NewPassword_GB_GTCFG_OtherSetting.Text,
-                    TB_DeviceName_GB_GTCFG_OtherSetting.Text,
+                    System.Security.SecurityElement.Escape(TB_NewPassword_GB_GTCFG_OtherSetting.Text),
+                    System.Security.SecurityElement.Escape(TB_DeviceName_GB_GTCFG_OtherSetting.Text),
                     CB_ODOEnable_GB_GTCFG_OdographSetting.Checked ? 1 : 0,
                     NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value,
                     CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex,
