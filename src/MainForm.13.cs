@@ -30,9 +30,11 @@ namespace Torvanor.ManageTool
              if (saveFileDialog.ShowDialog() == DialogResult.OK)
              {
                  // A name that already has "_at" after its first character is kept as is.
-                 // Otherwise "_at" goes before the last ".ini", so "cfg.ini" is saved as
-                 // "cfg_at.ini".
-                 int f = saveFileDialog.FileName.LastIndexOf(".ini");
+                 // Otherwise "_at" goes before the last ".ini" in any case, or before another
+                 // extension, so "cfg.ini" is saved as "cfg_at.ini" and "cfg.txt" as "cfg_at.txt".
+                 int f = saveFileDialog.FileName.LastIndexOf(".ini", StringComparison.OrdinalIgnoreCase);
+                 if (f < 0)
+                     f = saveFileDialog.FileName.Length - Path.GetExtension(saveFileDialog.FileName).Length;
                  int c = saveFileDialog.FileName.LastIndexOf("_at");
                  string fileName = "";
                  if (c > 0)
