@@ -315,14 +315,14 @@ namespace Torvanor.ManageTool
         #region UpdateCurrentStatus
 
         /// <summary>
-        /// Marshals to the UI thread with Invoke, which blocks the calling thread until the status
-        /// bar is updated.
+        /// Marshals to the UI thread with BeginInvoke, which returns without waiting for the status
+        /// bar to be updated.
         /// </summary>
         private void UpdateCurrentStatus(string imei, string deviceVer, string latestVer)
         {
             delegateUpdateStatus delegateUpdate =
                 new delegateUpdateStatus(UpdateCurrentStatusInner);
-            Invoke(delegateUpdate,
+            BeginInvoke(delegateUpdate,
                    new Object[] {imei, deviceVer, latestVer});
         }
 
@@ -549,7 +549,7 @@ namespace Torvanor.ManageTool
         {
             delegateUpdateStatus delegateUpdateReadData =
                 new delegateUpdateStatus(UpdateReadDataInner);
-            Invoke(delegateUpdateReadData,
+            BeginInvoke(delegateUpdateReadData,
                    new Object[] {cmdHead, bodys, nouse});
         }
 

@@ -85,6 +85,7 @@ namespace Torvanor.ManageTool
 
             this.Load += new EventHandler(MainForm_Load);
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
+            this.Deactivate += new EventHandler(MainForm_Leave);
         }
 
  
@@ -233,7 +234,7 @@ namespace Torvanor.ManageTool
         private void MainForm_Activated(object sender, EventArgs e)
         {
             // Id 100 must match the case in WndProc. Ctrl+L is registered each time the form is
-            // activated and released in Leave.
+            // activated and released when the form is deactivated.
             HotKey.RegisterHotKey(this.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L);
         }
 
@@ -548,10 +549,13 @@ namespace Torvanor.ManageTool
             }
             if (flag)
             {
-                DisposeComPort();
-                NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
-                NI_Main.BalloonTipIcon = ToolTipIcon.Error;
-                NI_Main.ShowBalloonTip(5000);
+                this.BeginInvoke((MethodInvoker)delegate
+                {
+                    DisposeComPort();
+                    NI_Main.BalloonTipText = "The USB wire is pulled out, we lost the connection";
+                    NI_Main.BalloonTipIcon = ToolTipIcon.Error;
+                    NI_Main.ShowBalloonTip(5000);
+                });
             }
         }
 
@@ -866,9 +870,15 @@ namespace Torvanor.ManageTool
         #region update execute status
         void UpdateExecutiveStatus(string status, CommandStatus parm, object nouse)
         {
-            // DataReceived runs on a thread-pool thread, so the status update is marshalled to the
-            // UI thread with Invoke. The call blocks until the UI handles it.
-            Invoke(new delegateUpdateStatus(UpdateExecutiveStatusInner), status, parm, nouse);
+            // The send timer's own updates run at once, as its next steps rely on them. DataReceived
+            // runs on a thread-pool thread and hands the update to the UI thread with BeginInvoke,
+            // without waiting, so a port closed from the UI meanwhile cannot deadlock on it.
+            if (!InvokeRequired)
+            {
+                UpdateExecutiveStatusInner(status, parm, nouse);
+                return;
+            }
+            BeginInvoke(new delegateUpdateStatus(UpdateExecutiveStatusInner), status, parm, nouse);
         }
         #endregion
         
