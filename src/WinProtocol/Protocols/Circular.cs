@@ -57,8 +57,9 @@ namespace WinProtocol.Protocols
         {
             get
             {
-                // Start and end indices only grow while data stays, and are wrapped with modulo on
-                // each access, so the used length is their plain difference.
+                // Start and end indices are shifted back together once start passes the buffer
+                // length, and are wrapped with modulo on each access, so the used length is their
+                // plain difference.
                 return m_iEndIndex - m_iStartIndex;
             }
         }
@@ -166,7 +167,7 @@ namespace WinProtocol.Protocols
 
                 // The loop runs on raw indices and wraps each byte with modulo, so a pattern that
                 // spans the physical end of the array is still found.
-                for (i = m_iStartIndex + iOffset; i < m_iEndIndex - iCount; i++)
+                for (i = m_iStartIndex + iOffset; i <= m_iEndIndex - iFindLength; i++)
                 {
                     iCount = 0;
                     for (j = i; j < i + iFindLength; j++)
@@ -365,6 +366,7 @@ namespace WinProtocol.Protocols
             if (bPeek == false)
             {
                 m_iStartIndex += iLength;
+                WrapIndices();
             }
 
             // Once all data is consumed both indices go back to zero, which keeps them from
@@ -396,6 +398,7 @@ namespace WinProtocol.Protocols
             if (bPeek == false)
             {
                 m_iStartIndex += iLength;
+                WrapIndices();
             }
 
             if (m_iStartIndex == m_iEndIndex)
@@ -439,6 +442,7 @@ namespace WinProtocol.Protocols
             {
                 iValue = m_buffer[m_iStartIndex % m_iLength];
                 m_iStartIndex++;
+                WrapIndices();
             }
             return iValue;
         }
@@ -500,6 +504,18 @@ namespace WinProtocol.Protocols
         }
 
         /// <summary>
+        /// shift both indices back by the buffer length once start passes it
+        /// </summary>
+        private void WrapIndices()
+        {
+            if (m_iStartIndex >= m_iLength)
+            {
+                m_iStartIndex -= m_iLength;
+                m_iEndIndex -= m_iLength;
+            }
+        }
+
+        /// <summary>
         /// seek position
         /// </summary>
         /// <param name="iOffset"></param>
@@ -512,6 +528,7 @@ namespace WinProtocol.Protocols
 
             // Skipping past the end of the data is allowed and just empties the buffer.
             m_iStartIndex += iOffset;
+            WrapIndices();
 
             if (!(m_iStartIndex < m_iEndIndex))
             {
