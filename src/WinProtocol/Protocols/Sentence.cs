@@ -124,7 +124,8 @@ namespace WinProtocol.Protocols
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            string str = this.ToString();
+            return (str != null) ? str.GetHashCode() : 0;
         }
 
         private void m_MakeFields()
@@ -172,11 +173,15 @@ namespace WinProtocol.Protocols
                 {
                     num5 = 0;
                     num = 1;
-                    while (num < 6)
+                    while (num < 6 && n + num < this.m_arrData.Length)
                     {
                         byte num6 = this.m_arrData[n + num];
                         if (num6 == 0x7d)
                         {
+                            if (n + num + 1 + num5 > this.m_arrData.Length)
+                            {
+                                break;
+                            }
                             n += num + 1;
                             str2 = this.m_utf8Enc.GetString(this.m_arrData, n, num5);
                             n += num5;
