@@ -108,6 +108,8 @@ namespace ManageTool.Tests
             Select("TP_GTSPD");
             maxSpeed.Value = 120;
             pin.Text = "4321";
+            TextBox name = TestHost.Get<TextBox>(form, "TB_DeviceName_GB_GTCFG_OtherSetting");
+            name.Text = "R&D \"2\"";
             string saved = Commands()["GTSPD"];
             string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".gl300w");
 
@@ -116,10 +118,12 @@ namespace ManageTool.Tests
 
             maxSpeed.Value = 10;
             pin.Text = "";
+            name.Text = "";
             TestHost.Answering(() => TestHost.Call(form, "TSB_RealAllConfigurationFromFile_Click", null, EventArgs.Empty), null, path);
             Assert.Equal(120, maxSpeed.Value);
             Assert.Equal(saved, Command());
             Assert.Contains(",4321,", Commands()["GTPIN"]);
+            Assert.Equal("R&D \"2\"", name.Text);
         }
 
         [Fact]
@@ -136,6 +140,11 @@ namespace ManageTool.Tests
             Assert.Equal(new[] { Commands()["GTFVR"], Commands()["GTSPD"] }, lines);
             Assert.EndsWith("," + TestHost.Get<TextBox>(form, "TB_MessageDigest_GB_GTFVR_BasicSettings").Text + ",FFFF$", lines[0]);
             Assert.DoesNotContain(",00000000000000000000000000000000,", lines[0]);
+
+            // Saved under another extension, the command file takes "_at" before that one.
+            string other = Path.ChangeExtension(path, ".txt");
+            TestHost.Answering(() => TestHost.Call(form, "TSB_SaveIniConfiguration_Click", null, EventArgs.Empty), null, other);
+            Assert.Equal(lines, File.ReadAllLines(other.Replace(".txt", "_at.txt")));
         }
 
         void Select(string page)

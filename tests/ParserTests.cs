@@ -23,6 +23,13 @@ namespace ManageTool.Tests
 
             parser.Write("OR\r\n");
             Assert.Equal("ERROR\r\n", parser.NextSentence().ToString());
+
+            // The same reply again, its LF still to come: the LF left in the buffer by the first one
+            // must not end the line.
+            parser.Write("+GTSRI:GTSRI,861234,3\r");
+            Assert.Null(parser.NextSentence());
+            parser.Write("\n");
+            Assert.Equal(first.ToString(), parser.NextSentence().ToString());
         }
     }
 }
