@@ -1,6 +1,6 @@
 // A stand-in for the BSE.Windows.Forms panel library, which no registry serves; only the members
-// this program uses (MainForm.Designer.cs:58-65, MainForm.14.cs:335-900): a list that stacks
-// captioned panels top to bottom and shows the content of the one expanded panel.
+// this program uses (MainForm.Designer.cs:58-65, MainForm.Designer.ToolbarAndNavigation.cs:335-900):
+// a list that stacks captioned panels top to bottom and shows the content of the one expanded panel.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ManageTool.Tests
 {
-    public class Part4Tests
+    public class PageLinkTests
     {
         /// <summary>
         /// Opening a page by its link shows that page, whose Text is the head btnRead_Click sends,
