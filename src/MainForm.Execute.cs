@@ -587,7 +587,7 @@ namespace Torvanor.ManageTool
 
         /// <summary>
         /// Same batch flow over the GTIOB item list, with completion handled by
-        /// MainForm_OnExecuteATCommand4.
+        /// MainForm_OnExecuteATCommand_IOB.
         /// </summary>
         private void ExecuteGTIOBAll()
         {
@@ -600,8 +600,8 @@ namespace Torvanor.ManageTool
             }
             dicCommands.Clear();
             // Remove-then-add keeps a single subscription, so each reply is counted once.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
             string strCommandHeader = "";
 
             if (Program.bEnableSlowClockControl)
@@ -672,7 +672,7 @@ namespace Torvanor.ManageTool
         /// Completion handler for the IOB batch. A reply counts once it is final; only OK removes
         /// it from dicCommands.
         /// </summary>
-        void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        void MainForm_OnExecuteATCommand_IOB(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
@@ -693,7 +693,7 @@ namespace Torvanor.ManageTool
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
                 if (dicCommands.Count == 0)
                 {
                     GVMessageBox gvmb = new GVMessageBox("Write all IOB settings successfully.", Program.SOFTWARE_NAME, true);
@@ -709,7 +709,7 @@ namespace Torvanor.ManageTool
 
         /// <summary>
         /// Same batch flow over the GTGEO item list, with completion handled by
-        /// MainForm_OnExecuteATCommand3.
+        /// MainForm_OnExecuteATCommand_GEO.
         /// </summary>
         private void ExecuteGTGEOAll()
         {
@@ -722,8 +722,8 @@ namespace Torvanor.ManageTool
             }
             dicCommands.Clear();
             // Remove-then-add prevents a second subscription, which would double-count replies.
-            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand3);
+            OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            OnExecuteATCommand += new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
             string strCommandHeader = "";
 
             if (Program.bEnableSlowClockControl)
@@ -795,7 +795,7 @@ namespace Torvanor.ManageTool
         /// Completion handler for the GEO batch. The entries left in dicCommands at the end are the
         /// commands that did not reply OK.
         /// </summary>
-        void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        void MainForm_OnExecuteATCommand_GEO(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
@@ -816,7 +816,7 @@ namespace Torvanor.ManageTool
                 iExecutiveCommandCounter = 0;
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
-                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
+                OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
                 if (dicCommands.Count == 0)
                 {
                     GVMessageBox gvmb = new GVMessageBox("Write all GEO settings successfully.", Program.SOFTWARE_NAME, true);

@@ -84,8 +84,8 @@ namespace Torvanor.ManageTool
 
             // Remove before add, so repeated clicks never subscribe twice. A double subscription
             // would count each reply twice.
-            OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
-            OnExecuteATCommand +=MainForm_OnExecuteATCommand2;
+            OnExecuteATCommand -= MainForm_OnExecuteATCommand_ExecuteAll;
+            OnExecuteATCommand +=MainForm_OnExecuteATCommand_ExecuteAll;
 
             string sID = "";
 
@@ -259,7 +259,7 @@ namespace Torvanor.ManageTool
         /// Completion handler for the Write All batch. It also detects a successful GTCFG so the
         /// new password can be adopted after the batch.
         /// </summary>
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnExecuteATCommand_ExecuteAll(ATCommand atc, CommandStatus bSuccess)
         {
             if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != Torvanor.ManageTool.CommandStatus.Executing)
             {
@@ -288,9 +288,9 @@ namespace Torvanor.ManageTool
 
                 // Detaches every batch handler, so none from this or another batch keeps counting
                 // replies.
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand2;
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand3;
-                OnExecuteATCommand -= MainForm_OnExecuteATCommand4;
+                OnExecuteATCommand -= MainForm_OnExecuteATCommand_ExecuteAll;
+                OnExecuteATCommand -= MainForm_OnExecuteATCommand_GEO;
+                OnExecuteATCommand -= MainForm_OnExecuteATCommand_IOB;
                 OnExecuteATCommand -= MainForm_OnExecuteATCommand_CMD;
                 OnExecuteATCommand -= MainForm_OnExecuteATCommand_UDF;
                 OnExecuteATCommand -= MainForm_OnExecuteATCommand_GTAPN;

@@ -1023,9 +1023,9 @@ namespace Torvanor.ManageTool
             dicCommands.Clear();
 
             this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand2);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand3);
-            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand4);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_ExecuteAll);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_GEO);
+            this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_IOB);
             this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_CMD);
             this.OnExecuteATCommand -= new UpdateATCommand(MainForm_OnExecuteATCommand_UDF);
 
