@@ -538,16 +538,16 @@ namespace Torvanor.ManageTool
             // On any USB removal, the connection is dropped only if the current port has
             // disappeared from the list of present ports.
             string[] coms = Program.MulGetHardwareInfo();
-            bool flag = true;
+            bool bPortRemoved = true;
             foreach (string com in coms)
             {
                 if (com == strPortName)
                 {
-                    flag = false;
+                    bPortRemoved = false;
                     break;
                 }
             }
-            if (flag)
+            if (bPortRemoved)
             {
                 this.BeginInvoke((MethodInvoker)delegate
                 {

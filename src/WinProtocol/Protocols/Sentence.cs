@@ -64,16 +64,16 @@ namespace WinProtocol.Protocols
         public override bool Equals(object obj)
         {
             Sentence sentence = null;
-            bool flag = false;
+            bool bEqual = false;
             try
             {
                 sentence = (Sentence)obj;
-                flag = this.ToString().Equals(sentence.ToString());
+                bEqual = this.ToString().Equals(sentence.ToString());
             }
             catch (Exception)
             {
             }
-            return flag;
+            return bEqual;
         }
 
         public int FindField(string strSearch) 
@@ -160,70 +160,70 @@ namespace WinProtocol.Protocols
                 return str.Split(this.m_arrDelimiters);
             }
             ArrayList list = new ArrayList();
-            string str2 = null;
+            string strField = null;
             int n = 0;
             for (byte b = 0; ; n++)
             {
-                str2 = null;
-                int num5;
+                strField = null;
+                int iFieldLength;
                 // A field may start with {n}, a decimal length of at most five digits, followed by
                 // exactly n bytes taken as one field; for example "{3}a,b" reads the field "a,b"
                 // whole.
                 if (this.m_arrData[n] == 0x7b)
                 {
-                    num5 = 0;
+                    iFieldLength = 0;
                     num = 1;
                     while (num < 6 && n + num < this.m_arrData.Length)
                     {
-                        byte num6 = this.m_arrData[n + num];
-                        if (num6 == 0x7d)
+                        byte bytePrefix = this.m_arrData[n + num];
+                        if (bytePrefix == 0x7d)
                         {
-                            if (n + num + 1 + num5 > this.m_arrData.Length)
+                            if (n + num + 1 + iFieldLength > this.m_arrData.Length)
                             {
                                 break;
                             }
                             n += num + 1;
-                            str2 = this.m_utf8Enc.GetString(this.m_arrData, n, num5);
-                            n += num5;
+                            strField = this.m_utf8Enc.GetString(this.m_arrData, n, iFieldLength);
+                            n += iFieldLength;
                             break;
                         }
                         // A non-digit before the closing brace ends the length prefix and the
                         // field is read as a plain one.
-                        if ((num6 < 0x30) || (num6 > 0x39))
+                        if ((bytePrefix < 0x30) || (bytePrefix > 0x39))
                         {
                             break;
                         }
-                        num5 *= 10;
-                        num5 += num6 - 0x30;
+                        iFieldLength *= 10;
+                        iFieldLength += bytePrefix - 0x30;
                         num++;
                     }
                 }
-                if (str2 == null)
+                if (strField == null)
                 {
-                    for (num = n; str2 == null && num< this.m_arrData.Length; num++)
+                    for (num = n; strField == null && num< this.m_arrData.Length; num++)
                     {
                         b = this.m_arrData[num];
-                        for (int j = 0; str2 == null && j < this.m_arrDelimiters.Length; j++)
+                        for (int j = 0; strField == null && j < this.m_arrDelimiters.Length; j++)
                         {
                             if (b == (byte)this.m_arrDelimiters[j])
                             {
                                 // Two delimiters in a row give an empty field.
                                 if (num != n)
                                 {
-                                    str2 = this.m_utf8Enc.GetString(this.m_arrData, n, num - n);
+                                    strField = this.m_utf8Enc.GetString(this.m_arrData, n, num - n);
                                 }
                                 else
                                 {
-                                    str2 = "";
+                                    strField = "";
                                 }
                                 n = num;
                             }
                         }
                     }
                 }
-                if (str2 != null)
+                if (strField != null)
                 {
-                    list.Add(str2); //String cannot be null
+                    list.Add(strField); //String cannot be null
                 }
                 // The loop goes on after a comma and stops once the current byte is '\r' or '*'; a
                 // frame must contain one of them, or indexing runs past the end of the array.
@@ -231,10 +231,10 @@ namespace WinProtocol.Protocols
                 {
                     case 13:
                     case 42:
-                        str2 = null;
+                        strField = null;
                         break;
                 }
-                if (str2 == null)
+                if (strField == null)
                 {
                     return (string[])list.ToArray(typeof(string));
                 }
