@@ -112,17 +112,14 @@ namespace Torvanor.ManageTool
                         EventMask |= (1 << i);
                     }
                 }
-                // tia always equals i here, so item i sets bit i, as in the other masks.
                 int LocationRequestMask = 0;
                 ListBox.ObjectCollection locationrequestmask = CLB_LocationRequestMask_GB_GTCFG_MaskSettings.Items;
-                int tia = 0;
                 for (int i = 0; i < locationrequestmask.Count; i++)
                 {
                     if (CLB_LocationRequestMask_GB_GTCFG_MaskSettings.GetItemChecked(i))
                     {
-                        LocationRequestMask |= (1 << tia);
+                        LocationRequestMask |= (1 << i);
                     }
-                    tia++;
                 }
 
                 // The placeholders are not in attribute order: GSMreport uses {17}, which is the
