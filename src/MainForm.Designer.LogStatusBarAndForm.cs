@@ -481,7 +481,7 @@ namespace Torvanor.ManageTool
             this.Activated += new System.EventHandler(this.MainForm_Activated);
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
             this.Shown += new System.EventHandler(this.MainForm_Shown);
-            this.Leave += new System.EventHandler(this.MainForm_Leave);
+            this.Deactivate += new System.EventHandler(this.MainForm_Leave);
             this.MS_Main.ResumeLayout(false);
             this.MS_Main.PerformLayout();
             this.CMS_ATLog.ResumeLayout(false);

@@ -85,7 +85,6 @@ namespace Torvanor.ManageTool
 
             this.Load += new EventHandler(MainForm_Load);
             this.FormClosing += new FormClosingEventHandler(MainForm_FormClosing);
-            this.Deactivate += new EventHandler(MainForm_Leave);
         }
 
  
