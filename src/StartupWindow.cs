@@ -59,11 +59,12 @@ namespace Torvanor.ManageTool
             // instead of the form.
             lblStartup.Parent = picStartup;
 
+            // A close requested while the fade-in blocks stays set for the timer.
+            _requestClose = false;
             // AnimateWindow blocks for the one-second blend, so the timer starts only after the
             // fade-in.
             AnimateWindow(this.Handle, 1000, StartupWindow.AW_BLEND);
             timer.Start();
-            _requestClose = false;
 
         }
 
